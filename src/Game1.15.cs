@@ -2,7 +2,6 @@ using System;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -130,6 +129,21 @@ namespace paka_plus
                     // premultiplied alpha this fades the logo evenly toward transparent.
                     spriteBatch.Draw(logoPict, new Vector2(0, 0), Color.White * alphaPoint);
                     break;
+            }
+        }
+
+        /// <summary>
+        /// The step between the logo and the title. Mode 1 hands on to the title with the state
+        /// its first entry expects; it loads and draws nothing of its own.
+        /// </summary>
+        public void GameActivate(int runMode)
+        {
+            if (runMode == 1)
+            {
+                subProsess = 0;
+                alphaPoint = 0;
+                fristGameLoop = true;
+                currentRunLevel = (int)runLevel.Title;
             }
         }
 

@@ -378,7 +378,8 @@ namespace paka_plus
 
             string stra;
 
-            // Only indices 1 to 48 are stored, and Kidoku[0] is never written.
+            // Indices 1 to 48 come first; Kidoku[0] and Kidoku[49] follow the settings, so a file
+            // written before they were kept still reads.
             for (i = 1; i < 49; i++)
             {
                 stra = Kidoku[i].ToString();
@@ -425,6 +426,8 @@ namespace paka_plus
             w.Write(ConfigVoiceFlg_mitaka.ToString());
             w.Write(ConfigVoiceFlg_other.ToString());
             w.Write(ConfigVoiceStopPert.ToString());
+            w.Write(Kidoku[0].ToString());
+            w.Write(Kidoku[49].ToString());
 
 
             w.Close();
@@ -803,11 +806,18 @@ namespace paka_plus
                         }
                     }
 
-                    // Reads ConfigVoiceStopPert's string without storing it, so the saved value
-                    // never reaches the field.
                     if (r.PeekChar() != -1)
                     {
                         stra = r.ReadString();
+                        ConfigVoiceStopPert = (stra == "True");
+                    }
+                    if (r.PeekChar() != -1)
+                    {
+                        Kidoku[0] = int.Parse(r.ReadString());
+                    }
+                    if (r.PeekChar() != -1)
+                    {
+                        Kidoku[49] = int.Parse(r.ReadString());
                     }
                 }
                 catch
@@ -828,18 +838,17 @@ namespace paka_plus
 
         public string GetAssmblryPath(string GetInstallDir)
         {
-			// Cuts the path just before "\pacaplus.exe", leaving its folder. Example:
-			// "C:\Games\Paka\pacaplus.exe" becomes "C:\Games\Paka". IndexOf returns -1 when the
-			// name is absent, and Substring then throws ArgumentOutOfRangeException.
-			GetInstallDir = GetInstallDir.Substring(0, GetInstallDir.IndexOf("\\pacaplus.exe"));
+			// Cuts the path just before its file name, leaving its folder. Example:
+			// "C:\Games\Paka\pacaplus.exe" becomes "C:\Games\Paka".
+			GetInstallDir = System.IO.Path.GetDirectoryName(GetInstallDir);
             string tenC;
             tenC = GetInstallDir;
 
             // Strips one leading segment per pass until no backslash is left, so only the last
             // folder name remains. Example: "C:\Games\Paka" becomes "Paka".
-            while (GetInstallDir.IndexOf("\\") >= 0)
+            while (GetInstallDir.IndexOf(System.IO.Path.DirectorySeparatorChar) >= 0)
             {
-                GetInstallDir = GetInstallDir.Substring(GetInstallDir.IndexOf("\\"));
+                GetInstallDir = GetInstallDir.Substring(GetInstallDir.IndexOf(System.IO.Path.DirectorySeparatorChar));
                 GetInstallDir = GetInstallDir.Substring(1);
             }
 
@@ -860,9 +869,9 @@ namespace paka_plus
         {
             GetInstallDir = GetInstallDir.Substring(0, GetInstallDir.IndexOf(DellExeName));
 
-            while (GetInstallDir.IndexOf("\\") >= 0)
+            while (GetInstallDir.IndexOf(System.IO.Path.DirectorySeparatorChar) >= 0)
             {
-                GetInstallDir = GetInstallDir.Substring(GetInstallDir.IndexOf("\\"));
+                GetInstallDir = GetInstallDir.Substring(GetInstallDir.IndexOf(System.IO.Path.DirectorySeparatorChar));
                 GetInstallDir = GetInstallDir.Substring(1);
             }
 

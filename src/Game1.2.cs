@@ -2,7 +2,6 @@ using System;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -307,8 +306,9 @@ namespace paka_plus
 									}
 									
 									// While a choice is on screen the scenario is not advanced, so
-									// the script waits for the player's selection.
-									if (PlayerSelectFlg == false) {
+									// the script waits for the player's selection; nor is it on
+									// the save button's click, so the save records the line shown.
+									if (PlayerSelectFlg == false && CaptureFlg == false) {
 										scenarioMain(1);
 									}
 								
@@ -650,7 +650,7 @@ namespace paka_plus
                                     	// finishes. It stores the line in the backlog, resets the
                                     	// per-line object flags and moves the scenario offset on
                                     	// by one.
-                                    	if (LinesText.Length <= i)
+                                    	if (LinesText.Length < i)
                                     	{
                                         	//バックログに今のテキストを入れる
                                         	BackLogGet();

@@ -205,7 +205,7 @@ namespace paka_plus {
             }
         }
 
-        public void VoicePlay(string assetVoice, int dellChar) {
+        public void VoicePlay(string assetVoice, int dellChar = 0) {
 
             // The literal "Null" in the script means no voice on this line. In that case the back
             // log voice is also left unchanged.
@@ -216,7 +216,7 @@ namespace paka_plus {
                     VoiceLoopFrist = false;
 
                     if (PacaVoiceEfectIns != null) {
-                        PacaVoiceEfectIns.Pause();
+                        PacaVoiceEfectIns.Stop();
                     }
 
                     try {
@@ -266,7 +266,7 @@ namespace paka_plus {
             } else
                 if ((SeLoopFrist == true) && (PlayMode != 2)) {
                     if (PacaSeEfectIns != null) {
-                        PacaSeEfectIns.Pause();
+                        PacaSeEfectIns.Stop();
                     }
 
                     try {
@@ -284,8 +284,8 @@ namespace paka_plus {
                         PacaSeEfectIns.IsLooped = false;
                     }
                     PacaSeEfectIns.Play();
-                    // SE volume is taken from the voice volume setting, on the same 0..250 scale.
-                    volFloat = (float)ConfigVoiceVolume / (250.0f) * 100.0f / 100.0f;
+                    // SE volume is taken from the SE volume setting, on the same 0..250 scale.
+                    volFloat = (float)ConfigSeVolume / (250.0f) * 100.0f / 100.0f;
                     PacaSeEfectIns.Volume = volFloat;
                     SeLoopFrist = false;
                 }
@@ -304,7 +304,7 @@ namespace paka_plus {
             if (BgmLoopFrist == true) {
                 
                 if (PacaSoundEfectIns != null) {
-                    PacaSoundEfectIns.Pause();
+                    PacaSoundEfectIns.Stop();
                 }
 
                 if (assetVoice != null) {
@@ -335,7 +335,7 @@ namespace paka_plus {
         }
 
         //背景描画
-        public void BackPut(string assetBack, int EfectNum) {
+        public void BackPut(string assetBack, int EfectNum = 0) {
             // The name is saved even for "Null", so a save records that the background is kept.
             SaveFile_Haikei = assetBack;
 
@@ -353,7 +353,7 @@ namespace paka_plus {
         }
 
         //ｃｈａｒ描画（一番前)
-        public void CharPut1(string assetChar, int CharX, int CharY, int EfectInNum, int EfectOutNum) {
+        public void CharPut1(string assetChar, int CharX, int CharY, int EfectInNum = 0, int EfectOutNum = 0) {
             SaveFile_CharAsset1 = assetChar;
             SaveFile_CharX1 = CharX;
             SaveFile_CharY1 = CharY;
@@ -462,7 +462,7 @@ namespace paka_plus {
         }
 
         //ｃｈａｒ描画（二番前)
-        public void CharPut2(string assetChar, int CharX, int CharY, int EfectInNum, int EfectOutNum) {
+        public void CharPut2(string assetChar, int CharX, int CharY, int EfectInNum = 0, int EfectOutNum = 0) {
 
             if (assetChar == "Null") {
                 return;
@@ -557,7 +557,7 @@ namespace paka_plus {
         }
 
         //ｃｈａｒ描画（三番前)
-        public void CharPut3(string assetChar, int CharX, int CharY, int EfectInNum, int EfectOutNum) {
+        public void CharPut3(string assetChar, int CharX, int CharY, int EfectInNum = 0, int EfectOutNum = 0) {
 
             if (assetChar == "Null") {
                 return;

@@ -75,7 +75,10 @@ namespace paka_plus
                     else
                     {
 
-                        this.BgmPlay("Null");
+                        // A save made where no music played stops the music, as the script's
+                        // BgmPlay(null) does.
+                        this.BgmLoopFrist = true;
+                        this.BgmPlay(null);
 
                     }
 

@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -256,10 +255,10 @@ namespace paka_plus
                                         {
                                             if (PacaVoiceEfectIns != null)
                                             {// Nullだったら実行しない
-                                                // The previous instance is paused before the
+                                                // The previous instance is stopped before the
                                                 // reference to it is replaced, so two clips do not
                                                 // play over each other.
-                                                PacaVoiceEfectIns.Pause(); // 前のボイスを止める
+                                                PacaVoiceEfectIns.Stop(); // 前のボイスを止める
                                             }
 
                                             PacaVoiceEfectIns = VoiceTalk.CreateInstance();
@@ -434,6 +433,8 @@ namespace paka_plus
                     break;
                 }
             }
+            BackLogPoint = 0;
+            BackLogPointCal = 0;
         }
     }
 

@@ -363,17 +363,16 @@ namespace paka_plus
                             scenarioMain(2);
                             break;
                     case  521:
-                            FadeOut(1);
-                            break;
-                    // The first pair of lines assigned here is overwritten a few lines down,
-                    // before scenarioMain runs. Only the second pair is ever shown.
-                    case  530:
                             LinesText = "これからは俺から会いに行ってやるよ。";
                             LinesTextEng = "从此以后就由我来去见她吧。                ";
+                            scenarioMain(2);
+                            break;
+                    case  525:
+                            FadeOut(1);
+                            break;
+                    case  530:
                             BackPut("pphai_13", 0);
                             FadeIn(1);
-                            // This second pair of lines is what step 530 actually displays,
-                            // together with the background and the fade-in set just above.
                             LinesText = "それからというもの、俺は毎日ゲーセンに通うようになっ\nた。";
                             LinesTextEng = "那之后的日子，我每天都去游戏厅报道。                     \n         ";
                             scenarioMain(2);

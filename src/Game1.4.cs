@@ -129,20 +129,20 @@ namespace paka_plus {
                         if(alphaPoint >= 1.0f) {
                             subProsess = 1;
                             fristGameLoop = true;
-                            // The old music instance is paused before PacaSoundEfectIns is
+                            // The old music instance is stopped before PacaSoundEfectIns is
                             // replaced. Once the reference is overwritten, that instance could no
                             // longer be stopped from here.
-                            if(PacaSoundEfectIns != null) PacaSoundEfectIns.Pause();
+                            if(PacaSoundEfectIns != null) PacaSoundEfectIns.Stop();
 
                             VoiceTalk = contentManager.Load<SoundEffect>("BGM/ppbgm_title");
                             PacaSoundEfectIns = VoiceTalk.CreateInstance();
                             // The title music loops until one of the fade-out branches pauses it.
                             PacaSoundEfectIns.IsLooped = true;
                             PacaSoundEfectIns.Play();
-                            // This works out to ConfigVoiceVolume / 250. For example, 125 gives
+                            // This works out to ConfigBgmVolume / 250. For example, 125 gives
                             // 0.5 and 250 gives 1.0. SoundEffectInstance.Volume accepts only 0 to
                             // 1, so the setting must stay within 0 to 250.
-                            volFloat = (float)ConfigVoiceVolume / (float)250f * (float)100f / 100;
+                            volFloat = (float)ConfigBgmVolume / (float)250f * (float)100f / 100;
                             PacaSoundEfectIns.Volume = volFloat;
                         }
                         break;
@@ -246,7 +246,7 @@ namespace paka_plus {
                         // The confirm input acts on whatever SelectActiv holds, whether it was set
                         // by pointer hover or by the up/down steps below.
                         switch (currentControllStats) { //コントローラ対応
-                            case ConsoleStats.aOn:
+                            case (int)userControllStats.OK:
                                 //言語
                                 if ( mouseX >= 130 && mouseY >= 455 && mouseX <= 184 && mouseY <= 505) {
                                     if (LangTurnFlg == false) {
@@ -287,10 +287,10 @@ namespace paka_plus {
                                     subProsess = 2;
                                 }
                                 break;
-                            case ConsoleStats.bOn:
+                            case (int)userControllStats.Cancel:
 
                                 break;
-                            case ConsoleStats.up:
+                            case (int)userControllStats.Up:
                                 // Up wraps from item 2 to 6. From other items it just decrements,
                                 // which can reach 1 (language) or 0.
                                 if (SelectActiv != 2 ) {
@@ -299,7 +299,7 @@ namespace paka_plus {
                                     SelectActiv = 6;
                                 }
                                 break;
-                            case ConsoleStats.down:
+                            case (int)userControllStats.Down:
                                 // Down wraps from 6 to 0, which means no selection.
                                 if (SelectActiv != 6) {
                                     SelectActiv++; 
@@ -318,14 +318,16 @@ namespace paka_plus {
                             // next run level. Each branch resets subProsess to 0 so the next
                             // screen starts at its first step.
                             switch(SelectActiv) {
-                            // New game starts the scenario from part 0 at offset 0, with empty
-                            // text and speaker.
+                            // New game resets the story state and starts the scenario from part
+                            // 0 at offset 0, with no choice or calendar left open.
                             case 2: 
                                 subProsess     = 0;
                                 currentRunLevel= 3;
-                                LinesText = "";
-                                CharName ="";
-                                scnarioPartNum = 0;
+                                AllIventInit();
+                                PlayerSelectFlg = false;
+                                FullScreenVisualFlg = false;
+                                calWait = 200;
+                                CalFrist = true;
                                 scenarioOffset = 0; 
                                 if (PacaSoundEfectIns != null) PacaSoundEfectIns.Pause();
                                 break;

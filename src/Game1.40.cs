@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -228,7 +227,7 @@ namespace paka_plus
                         // The name "none" together with CHAR_C as x empties sprite slot 1. The
                         // character sprite from the previous scene is therefore not carried across
                         // the fade.
-                        this.CharPut1("none", this.CHAR_C, 50);
+                        this.CharPut1("none", CHAR_C, 50);
                         this.LinesText = "全ての授業が終わり、ようやく放課後になる。";
                         this.LinesTextEng = "于是，终于等到放学。              ";
                         this.scenarioMain(2);
@@ -674,7 +673,7 @@ namespace paka_plus
                         this.LinesTextEng = "我们起身，向医生行李，离开了保健室。                             \n                ";
                         // Slot 1 is cleared as the characters leave the room, before the next
                         // scene starts at 830.
-                        this.CharPut1("none", this.CHAR_C, 50);
+                        this.CharPut1("none", CHAR_C, 50);
                         this.scenarioMain(2);
                         break;
                     // シーン25
@@ -806,9 +805,9 @@ namespace paka_plus
                     case 1010:
                         // All three sprite slots are emptied, even though this segment uses only
                         // slot 1. That way no sprite from any slot reaches the next part.
-                        this.CharPut1("none", this.CHAR_C, 50);
-                        this.CharPut2("none", this.CHAR_C, 50);
-                        this.CharPut3("none", this.CHAR_C, 50);
+                        this.CharPut1("none", CHAR_C, 50);
+                        this.CharPut2("none", CHAR_C, 50);
+                        this.CharPut3("none", CHAR_C, 50);
                         // Selects part 38 as the next script part. Because the offset is set to 0,
                         // the next part starts from its own first step.
                         this.scnarioPartNum = 38;

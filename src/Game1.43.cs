@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -957,10 +956,10 @@ namespace paka_plus
                 #endregion
 
                 #region シーン４８
-                // The fade-out takes 0.02 per call, ten times faster than the fade-in. From 1 it
-                // takes about 50 calls to pass 0.
+                // The fade-out takes 0.002 per call, as fast as the fade-in. From 1 it takes about
+                // 500 calls to pass 0.
                 case 850:
-                    alphaPoint -= 0.02f;
+                    alphaPoint -= 0.002f;
                     // PlayerSelectFlg stays true for the whole fade-out and is cleared only in the
                     // reset below.
                     PlayerSelectFlg = true;

@@ -5,7 +5,6 @@ namespace paka_plus
     using Microsoft.Xna.Framework.Content;
     using Microsoft.Xna.Framework.Graphics;
     using Microsoft.Xna.Framework.Input;
-    using Microsoft.Xna.Framework.Video;
 
     public partial class Game1 : Game
     {

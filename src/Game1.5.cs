@@ -90,7 +90,7 @@ namespace paka_plus
                 //更新処理
                 case 1:
                     // This is set on every update while the screen runs. It is cleared only on the
-                    // two exits to the memories menu in the draw step.
+                    // two exits to the title in the draw step.
                     CGViewMode = true;
                     switch (subProsess)
                     {
@@ -689,11 +689,11 @@ namespace paka_plus
                                 // CgViewFullSelectFlg, and only a later Esc while armed moves to
                                 // the next variant and disarms the flag. Holding Esc therefore
                                 // pages at most once per Enter press.
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -729,11 +729,11 @@ namespace paka_plus
 
                             case 1:// PP_EV_02
 
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -768,11 +768,11 @@ namespace paka_plus
                                 break;
 
                             case 2://PP_EV_03
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -825,11 +825,11 @@ namespace paka_plus
                                 break;
 
                             case 3://PP_EV_04
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -868,11 +868,11 @@ namespace paka_plus
                                 break;
 
                             case 4:
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -909,11 +909,11 @@ namespace paka_plus
                                 break;
 
                             case 5:
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -948,7 +948,7 @@ namespace paka_plus
                                 break;
 
                             case 6:
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
@@ -971,7 +971,7 @@ namespace paka_plus
                                     if (CGScroolX < 0.0f)
                                     {
                                         CGScroolX += 0.5f;
-                                        if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                        if (currentControllStats == (int)userControllStats.OK)
                                         {
                                             CGScroolX += 2.0f;
                                         }
@@ -981,11 +981,11 @@ namespace paka_plus
                                 break;
 
                             case 7:
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -1017,12 +1017,12 @@ namespace paka_plus
                                 break;
 
                             case 8:
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
 
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -1053,12 +1053,12 @@ namespace paka_plus
                                 break;
 
                             case 9:
-                                if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                if (currentControllStats == (int)userControllStats.OK)
                                 {
                                     CgViewFullSelectFlg = true;
                                 }
 
-                                if (currentControllStats == (int)KeyStats.keyESC_ON)
+                                if (currentControllStats == (int)userControllStats.Cancel)
                                 {
                                     if (CgViewFullSelectFlg == true)
                                     {
@@ -1103,7 +1103,7 @@ namespace paka_plus
                                     if (CGScroolX < 0.0f)
                                     {
                                         CGScroolX += 0.5f;
-                                        if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                                        if (currentControllStats == (int)userControllStats.OK)
                                         {
                                             CGScroolX += 2.0f;
                                         }
@@ -1117,33 +1117,37 @@ namespace paka_plus
                                 if (pp_movie == true) 
                                 {
                                     CG_FullScreenFlg = false;
-                                    currentRunLevel  = (int)RunLevel.CGMovieFirstSetting;
+                                    currentRunLevel  = (int)runLevel.MoviePlay;
                                 }
                                 break;
                         }
                         // Releasing Enter in full screen clears BackFlg and sets CGOnFlg. That
                         // makes a later Esc able to close the view, so the Enter that opened the
                         // picture cannot also close it in the same press.
-                        if (currentControllStats == (int)KeyStats.keyEnterOFF) 
+                        if (currentControllStats == (int)userControllStats.Nop) 
                         {
                             BackFlg = false;
                             CGOnFlg = true; 
                         }
                         // Esc closes full screen only after the Enter release above has set
-                        // CGOnFlg. SubSelectNum goes back to 0 so the next picture opens on its
-                        // first variant.
-                        if (CGOnFlg == true && currentControllStats == (int)KeyStats.keyESC_ON)
+                        // CGOnFlg, and not with the Esc that paged this frame (BackFlg). SubSelectNum
+                        // goes back to 0 so the next picture opens on its first variant.
+                        if (CGOnFlg == true && BackFlg == false && currentControllStats == (int)userControllStats.Cancel)
                         {
-                            BackFlg = true;
                             SubSelectNum = 0;
                             CGOnFlg = false;
                             CG_FullScreenFlg = false;
                         }
                     }
 
-                    // Leaving for the memories menu by keyboard happens on the Enter release, and
-                    // only outside full screen with CGOnFlg cleared, when BackFlg is set.
-                    if (currentControllStats == (int)KeyStats.keyEnterOFF && CGOnFlg == false &&
+                    // Leaving for the title by keyboard happens on the Enter release, and only
+                    // outside full screen with CGOnFlg cleared, when an Enter press in the grid
+                    // has set BackFlg.
+                    if (currentControllStats == (int)userControllStats.OK && CG_FullScreenFlg == false)
+                    {
+                        BackFlg = true;
+                    }
+                    if (currentControllStats == (int)userControllStats.Nop && CGOnFlg == false &&
                         CG_FullScreenFlg == false) 
                     {
                         if (BackFlg == true)
@@ -1152,19 +1156,20 @@ namespace paka_plus
                             // level change means this block does not run again on later frames.
                             IfSoundEffect_OK.Play();
                             CGViewMode     = false;
-                            currentRunLevel = (int)RunLevel.MemoriesView;
+                            currentRunLevel = (int)runLevel.Title;
                             // subProsess goes back to 0 so the next visit to this screen starts
                             // with the fade-in step again.
                             subProsess      = 0;
                             CGBtmOn         = false;
-                            BackFlg         = true;
+                            BackFlg         = false;
                         }
                     }
 
 
-                    // The back button hit area is x 620 to 779 and y 559 to 594. Its highlight
-                    // image covers the whole screen and is assumed to light only the button area.
-                    if (mouseX >= 620 && mouseY >= 559 && mouseX < 620 + 160 && mouseY < 559 + 36)
+                    // The back button hit area is x 620 to 779 and y 559 to 594, outside full
+                    // screen. Its highlight image covers the whole screen and is assumed to light
+                    // only the button area.
+                    if (CG_FullScreenFlg == false && mouseX >= 620 && mouseY >= 559 && mouseX < 620 + 160 && mouseY < 559 + 36)
                     {
                         spriteBatch.Draw(memoirs_back_on,          //画像
                                        new Rectangle(0, 0, 800, 600),
@@ -1172,22 +1177,22 @@ namespace paka_plus
                         // Pressing Enter over the button only arms CGBtmOn. The exit happens on a
                         // later frame when Enter is no longer pressed and the pointer is still
                         // inside this area.
-                        if (currentControllStats == (int)KeyStats.keyEnter_ON)
+                        if (currentControllStats == (int)userControllStats.OK)
                         {
                             CGBtmOn = true;
                         }
                         else
                         {
-                            // The exit clears CGViewMode, switches to the memories menu, and
-                            // resets subProsess and CGBtmOn, so returning to the gallery fades in
-                            // again with the button disarmed.
+                            // The exit clears CGViewMode, switches to the title, and resets
+                            // subProsess and CGBtmOn, so returning to the gallery fades in again
+                            // with the button disarmed.
                             if (CGBtmOn == true)
                             {
                                 IfSoundEffect_OK.Play();
                                 CGViewMode     = false;
-                                currentRunLevel = (int)RunLevel.MemoriesView;
+                                currentRunLevel = (int)runLevel.Title;
                                 subProsess      = 0;
-                                BackFlg         = true;
+                                BackFlg         = false;
                                 CGBtmOn         = false;
                             }
                         }

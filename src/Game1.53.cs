@@ -85,14 +85,14 @@ namespace paka_plus
                     SampleX = 285;
                   }
                   //オプションボタン判定
-                  if(currentControllStats == (int)ControllStat.MouseA1) { 
+                  if(currentControllStats == (int)userControllStats.Nop) { 
                     // Arms the one-shot gates for this press: one for the click handling and one
                     // for restoring defaults.
                     ConfigDefaultFrist = true;
                     ConfigFristBtm = true;                    
                   }
                   //呼び出し元に戻る
-                  if(currentControllStats == (int)ControllStat.MouseB1) {
+                  if(currentControllStats == (int)userControllStats.Cancel) {
                     if(PacaVoiceEfectIns != null){
                       PacaVoiceEfectIns.Pause();
                     }
@@ -122,7 +122,7 @@ namespace paka_plus
                     ConfigTitleBtmMouseOn = false;
                     ConfigBackBtmMouseOn = false;
                   }
-                  if(currentControllStats == (int)Game1.ControllStat.MouseP) {
+                  if(currentControllStats == (int)userControllStats.OK) {
                     /*ここからメニュー処理*/
                     /*スライドバー処理*/
                     if(mouseX >= 360 && mouseY >= 125 && mouseX <= 660 && mouseY <= (125 + 41)){
@@ -309,7 +309,7 @@ namespace paka_plus
                         // Coming from the title, this fades out and returns there, pausing only
                         // the voice. From anywhere else, subProsess stays at 1, the screen does
                         // not fade, and only the exit flags below are set.
-                        if(ToBack == (int)ToBackFrom.TitleScreen){
+                        if(ToBack == (int)TitleDisp){
                           //ボイスのみ停止
                           if(PacaVoiceEfectIns != null){
                             PacaVoiceEfectIns.Pause();
@@ -351,12 +351,12 @@ namespace paka_plus
                     // Any ToBack value other than these two leaves subProsess at 2, so alpha keeps
                     // falling and the screen never leaves.
                     switch (ToBack){
-                      case (int)ToBackFrom.TitleScreen:
+                      case (int)TitleDisp:
                         // Resetting subProsess to 0 makes the next visit start with the fade-in.
                         subProsess = 0;
                         currentRunLevel = (int)runLevel.Title;
                         break;
-                      case (int)ToBackFrom.MainScreen:
+                      case (int)MainDisp:
                         // Returning to the main screen always resumes in normal play mode,
                         // whatever PlayMode was before.
                         PlayMode = (int)GamePlayMode.NOMAL;
@@ -487,6 +487,9 @@ namespace paka_plus
       /// playing are left as they are. A value of 128 on the 0..250 sliders becomes volume 0.512.
       /// </summary>
       public void SetDefaultOption () {
+        if(ConfigDispModeFlg == true){
+          graphics.ToggleFullScreen();
+        }
         ConfigDispModeFlg = false;
         ConfigSkipFlg = true;
         ConfigTextSeed = 128;

@@ -77,30 +77,12 @@ namespace paka_plus
        /// <summary>
        ///　シナリオセレクト用の変数
        /// </summary>
-       private struct UserSelect
-       {
-           public string SelectString1;
-           public string SelectString2;
-           public string SelectString3;
-           public int SelectJumpPart1;
-           public int SelectJumpPart2;
-           public int SelectJumpPart3;
-           public int Score1;
-           public int Score2;
-           public int Score3;
-       };
        UserSelect PlayerQuest;
 
 
         /// <summary>
         ///　ロードビューワー用の変数
         /// </summary>
-        public struct LoadFileData
-        {
-            public string CharText;
-            public string UserText;
-            public string DateTime;
-        };
 
         /// <summary>
         /// There are ten save slots, matching SaveFile0 to SaveFile9 and the ten thumbnail
@@ -134,10 +116,6 @@ namespace paka_plus
         bool FristBacklogLoop = true;
 
 
-        struct BackLogStruct{
-            public string buffCharName;
-            public string buffLinesText;
-        };
 
         /// <summary>
         /// Backlog capacity is fixed at 99999 entries, allocated when the game starts.
@@ -279,7 +257,7 @@ namespace paka_plus
         int SubSelectNum = 0;
         bool CgViewFullSelectFlg = false;
         float CGScroolX = 0;
-        bool BackFlg = true;
+        bool BackFlg = false;
         bool CGOnFlg = false;
 
         /// <summary>
@@ -376,7 +354,7 @@ namespace paka_plus
             if (!checkCOPY)
             {
                 String AssmblyFilespath = myAssembly.Location;
-                AssmblyPath = GetAssmblryDir(AssmblyPath,"\\pacaplus.exe");
+                AssmblyPath = GetAssmblryDir(AssmblyPath, System.IO.Path.DirectorySeparatorChar + System.IO.Path.GetFileName(AssmblyPath));
                 AssmblyFilespath = GetAssmblryPath(AssmblyFilespath);
                 
                 // Every file under the install tree is searched. Among the SyatemSaveFile copies
@@ -391,8 +369,8 @@ namespace paka_plus
                     {
                         if (files[i].IndexOf("SyatemSaveFile") != -1)
                         {
-                            String tmpAssmblyPath = GetAssmblryDir(files[i], "\\SyatemSaveFile");
-                            TmpFullPath = AssmblyFilespath + "\\" + tmpAssmblyPath + "\\SyatemSaveFile";
+                            String tmpAssmblyPath = GetAssmblryDir(files[i], System.IO.Path.DirectorySeparatorChar + "SyatemSaveFile");
+                            TmpFullPath = System.IO.Path.Combine(AssmblyFilespath, tmpAssmblyPath, "SyatemSaveFile");
                             if (OldTimeStamp < System.IO.File.GetLastAccessTime(TmpFullPath))
                             {
                                 OldTimeStamp = System.IO.File.GetLastAccessTime(TmpFullPath);
@@ -403,19 +381,20 @@ namespace paka_plus
                     }
                 }
 
-                // TmpFullPath keeps the last path built in the loop, which is not necessarily the
-                // newest one. If no earlier copy was found, nothing is copied.
+                // The system data comes from the newest folder, like the save slots. If no earlier
+                // copy was found, nothing is copied.
+                TmpFullPath = System.IO.Path.Combine(AssmblyFilespath, OldSavePath, "SyatemSaveFile");
                 if (System.IO.File.Exists(TmpFullPath))
                 {
-                    System.IO.File.Copy(TmpFullPath, AssmblyFilespath + "\\" + AssmblyPath + "\\SyatemSaveFile",true);
+                    System.IO.File.Copy(TmpFullPath, System.IO.Path.Combine(AssmblyFilespath, AssmblyPath, "SyatemSaveFile"), true);
                     // The ten save slots are SaveFile0 to SaveFile9. Missing slots are skipped,
                     // and existing files at the destination are overwritten.
                     for (int i = 0; i < 10; i++)
                     {
-                        String SamTmpPath = AssmblyFilespath + "\\" + OldSavePath + "\\SaveFile" + i;
+                        String SamTmpPath = System.IO.Path.Combine(AssmblyFilespath, OldSavePath, "SaveFile" + i);
                         if (System.IO.File.Exists(SamTmpPath))
                         {
-                            System.IO.File.Copy(SamTmpPath, AssmblyFilespath + "\\" + AssmblyPath + "\\SaveFile" + i, true);
+                            System.IO.File.Copy(SamTmpPath, System.IO.Path.Combine(AssmblyFilespath, AssmblyPath, "SaveFile" + i), true);
                         }
                     }
                 }
@@ -607,6 +586,7 @@ namespace paka_plus
                     {
                         MovieFristFlg = true;
                         videoPlayer.Stop();
+                        CGOnFlg = false;
                         currentRunLevel = 7;
                     }
                     
@@ -621,6 +601,7 @@ namespace paka_plus
                          if (CGViewMode)
                          {
                              MovieFristFlg = true;
+                             CGOnFlg = false;
                              currentRunLevel = 7;
                          }
                          else
