@@ -87,9 +87,12 @@ namespace paka_plus
 						switch (subProsess) {
 							case 0:
 								// Fades in by 0.01 per frame, so it takes about 100 frames to
-								// reach full opacity and enter the running state.
+								// reach full opacity and enter the running state. The line's
+								// typing starts from its first character once it has.
 								alphaPoint += 0.01f;
 								tmpString = "　";
+								i = 0;
+								LinesSpeedCount = LinesSpeed;
 								if (alphaPoint >= 1) {
 									subProsess = 1;
 								}
@@ -640,14 +643,10 @@ namespace paka_plus
                                     	{
                                         	LinesSpeed = 1;
                                     	}
-                                    	if ((LinesText.Length >= i) && (LinesSpeedCount == 0))
-                                    	{
-                                        	tmpString = LinesText.Substring(0, i);
-                                        	LinesSpeedCount = LinesSpeed;
-                                        	i++;
-                                    	}
-                                    	// In auto mode the line advances as soon as typing
-                                    	// finishes. It stores the line in the backlog, resets the
+                                    	// In auto mode the line advances on the frame after the
+                                    	// whole line was shown (i past the length, as in normal
+                                    	// mode), so its last character is drawn and reaches the
+                                    	// backlog. It stores the line in the backlog, resets the
                                     	// per-line object flags and moves the scenario offset on
                                     	// by one.
                                     	if (LinesText.Length < i)
@@ -682,6 +681,12 @@ namespace paka_plus
                                         	{
                                             	PacaSeEfectIns.Pause();
                                         	}
+                                    	}
+                                    	if ((LinesText.Length >= i) && (LinesSpeedCount == 0))
+                                    	{
+                                        	tmpString = LinesText.Substring(0, i);
+                                        	LinesSpeedCount = LinesSpeed;
+                                        	i++;
                                     	}
 										LinesSpeedCount--;
                                     break;

@@ -53,11 +53,12 @@ public sealed class GameFixture : IDisposable
         return dir;
     }
 
-    public T Get<T>(string name) => (T)Field(name).GetValue(Game)!;
-    public void Set(string name, object value) => Field(name).SetValue(Game, value);
+    public T Get<T>(string name) => (T)FieldInfoOf(name).GetValue(Game)!;
+    public object? Field(string name) => FieldInfoOf(name).GetValue(Game);
+    public void Set(string name, object value) => FieldInfoOf(name).SetValue(Game, value);
     public object? Call(string name, params object[] args) =>
         typeof(Game1).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)!.Invoke(Game, args);
-    static FieldInfo Field(string name) =>
+    static FieldInfo FieldInfoOf(string name) =>
         typeof(Game1).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
         ?? throw new MissingFieldException(nameof(Game1), name);
 
@@ -80,7 +81,46 @@ public sealed class GameFixture : IDisposable
     /// <summary>A press and its release, as a player's click or key is seen over two frames.</summary>
     public void Press(Keys key) { Frames(1, key); Frames(1); }
 
-    public void Point(int x, int y) => Mouse.SetPosition(x, y);
+    /// <summary>Moves the pointer and runs a frame, so the game sees it before a click.</summary>
+    public void Point(int x, int y) { Mouse.SetPosition(x, y); Frames(1); }
+
+    /// <summary>Enters chapter <paramref name="part"/> at <paramref name="offset"/>, as a choice's jump does.</summary>
+    public void EnterStory(int part, int score = 0, int offset = 0)
+    {
+        Call("AllIventInit");
+        Set("scnarioPartNum", part);
+        Set("scenarioOffset", offset);
+        Set("ScorePoint", score);
+        Set("PlayerSelectFlg", false);
+        Set("FullScreenVisualFlg", false);
+        Set("BackLogMode", false);
+        Set("MessWin", true);
+        Set("PlayMode", 0);
+        Set("alphaPoint", 0f);
+        Set("subProsess", 0);
+        Set("currentRunLevel", 3);
+        Point(400, 300);
+        Until(() => Get<int>("subProsess") == 1, 200);
+        Frames(1);
+    }
+
+    /// <summary>Clicks through the story's lines until it reaches <paramref name="offset"/>.</summary>
+    public void Advance(int offset)
+    {
+        for (int n = 0; n < 100 && Get<int>("scenarioOffset") < offset; n++) Press(Keys.Enter);
+        Assert.Equal(offset, Get<int>("scenarioOffset"));
+    }
+
+    /// <summary>Enters the title as the activation step does and waits until it takes input.</summary>
+    public void EnterTitle()
+    {
+        Set("systemExitFlg", false);
+        Set("currentRunLevel", 0);
+        Set("alphaPoint", 0f);
+        Call("GameActivate", 1);
+        Point(10, 590);
+        Until(() => Get<int>("subProsess") == 1, 300);
+    }
 
     public void Dispose()
     {
