@@ -105,7 +105,6 @@ public class ConfigTests(GameFixture f)
     {
         f.Do(() =>
         {
-            GameFixture.NewFolder();
             int[] kidoku = f.Get<int[]>("Kidoku");
             for (int part = 0; part < 50; part++) kidoku[part] = part + 1;
             var settings = new Dictionary<string, object>

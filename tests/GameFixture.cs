@@ -26,7 +26,6 @@ public sealed class GameFixture : IDisposable
         thread.Start();
         Do(() =>
         {
-            NewFolder();
             Game = new Game1();
             Game.IsFixedTimeStep = false;
             Game.RunOneFrame();
@@ -35,22 +34,23 @@ public sealed class GameFixture : IDisposable
         });
     }
 
-    /// <summary>Runs a test's steps on the game's thread and hands back what they throw.</summary>
+    /// <summary>
+    /// Runs a test's steps on the game's thread, in a fresh working folder, and hands back what
+    /// they throw.
+    /// </summary>
     public void Do(Action action)
     {
         Exception? error = null;
         using var done = new ManualResetEventSlim();
-        work.Add(() => { try { action(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+        work.Add(() => { try { NewFolder(); action(); } catch (Exception e) { error = e; } finally { done.Set(); } });
         done.Wait();
         if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
     }
 
     /// <summary>A fresh working folder: the game reads and writes its files there.</summary>
-    public static string NewFolder()
+    static void NewFolder()
     {
-        var dir = Directory.CreateTempSubdirectory("pacaplus-").FullName;
-        Directory.SetCurrentDirectory(dir);
-        return dir;
+        Directory.SetCurrentDirectory(Directory.CreateTempSubdirectory("pacaplus-").FullName);
     }
 
     public T Get<T>(string name) => (T)FieldInfoOf(name).GetValue(Game)!;

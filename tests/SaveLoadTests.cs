@@ -38,7 +38,6 @@ public class SaveLoadTests(GameFixture f)
     {
         f.Do(() =>
         {
-            GameFixture.NewFolder();
             f.Set("ConfigTextSeed", 250);
             f.EnterStory(0);
             f.Advance(160);
@@ -71,7 +70,6 @@ public class SaveLoadTests(GameFixture f)
     {
         f.Do(() =>
         {
-            GameFixture.NewFolder();
             f.Set("ConfigTextSeed", 250);
             f.EnterStory(0, 0, 70); // the alarm line, after the music has stopped
             f.Frames(2);
@@ -102,8 +100,7 @@ public class SaveLoadTests(GameFixture f)
             }
             f.Do(() =>
             {
-                GameFixture.NewFolder();
-                f.Call("Initialize");
+                    f.Call("Initialize");
             });
             Assert.Equal("new system", File.ReadAllText(Path.Combine(install, "SyatemSaveFile")));
             Assert.Equal("new save", File.ReadAllText(Path.Combine(install, "SaveFile0")));

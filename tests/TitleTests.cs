@@ -51,7 +51,6 @@ public class TitleTests(GameFixture f)
     {
         f.Do(() =>
         {
-            GameFixture.NewFolder();
             f.Set("GameClearFlg", false);
             f.EnterTitle();
             f.Point(700, 240); // End, the fourth row before the game is cleared
