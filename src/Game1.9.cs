@@ -586,7 +586,6 @@ namespace paka_plus
                     {
                         MovieFristFlg = true;
                         videoPlayer.Stop();
-                        CGOnFlg = false;
                         currentRunLevel = 7;
                     }
                     

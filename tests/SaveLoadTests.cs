@@ -71,8 +71,8 @@ public class SaveLoadTests(GameFixture f)
         f.Do(() =>
         {
             f.Set("ConfigTextSeed", 250);
-            f.EnterStory(0, 0, 70); // the alarm line, after the music has stopped
-            f.Frames(2);
+            f.EnterStory(0, 0, 70); // the alarm stops the music
+            f.Advance(80); // and the next line plays none
             SaveToFirstSlot();
             f.EnterStory(0); // the prologue's violin
             f.Frames(2);
