@@ -844,7 +844,7 @@ namespace paka_plus
             string tenC;
             tenC = GetInstallDir;
 
-            // Strips one leading segment per pass until no backslash is left, so only the last
+            // Strips one leading segment per pass until no separator is left, so only the last
             // folder name remains. Example: "C:\Games\Paka" becomes "Paka".
             while (GetInstallDir.IndexOf(System.IO.Path.DirectorySeparatorChar) >= 0)
             {
@@ -852,9 +852,9 @@ namespace paka_plus
                 GetInstallDir = GetInstallDir.Substring(1);
             }
 
-            // Drops that last folder name and its separating backslash from the saved path, giving
+            // Drops that last folder name and its separator from the saved path, giving
             // the parent directory. Example: 13 - 4 - 1 = 8 gives "C:\Games". A path with no
-            // backslash gives a length of -1, and Substring throws.
+            // separator gives a length of -1, and Substring throws.
             GetInstallDir = tenC.Substring(0, tenC.Length - GetInstallDir.Length - 1);
 
             return GetInstallDir;
