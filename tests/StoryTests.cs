@@ -90,6 +90,19 @@ public class StoryTests(GameFixture f)
         Assert.Equal([39, 40, 41], next[37].Order());
     }
 
+    [Fact]
+    public void Ending_2_fades_its_end_picture_out_as_slowly_as_it_faded_in()
+    {
+        f.Do(() =>
+        {
+            f.EnterStory(47, 0, 835);
+            f.Until(() => f.Get<int>("scenarioOffset") == 850, 600);
+            int frames = 0;
+            while (f.Get<int>("currentRunLevel") == 3 && frames < 2000) { f.Frames(1); frames++; }
+            Assert.InRange(frames, 450, 550);
+        });
+    }
+
     const string FirstLine = "遠くから聴こえてくるヴァイオリンの調べ。";
 
     [Fact]
