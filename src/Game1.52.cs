@@ -704,11 +704,6 @@ namespace paka_plus
                         spriteBatch.Draw(ThumbnailTexture[9], new Rectangle(418, 455, 95, 73), Color.White * alphaPoint);
                     }
 
-                    if (ThumbnailTexture[9] != null)
-                    {
-                        spriteBatch.Draw(ThumbnailTexture[9], new Rectangle(418, 455, 95, 73), Color.White * alphaPoint);
-                    }
-
                     // Drawn after the thumbnails and the highlight, so this layer stays on top of
                     // them.
                     spriteBatch.Draw(save_back, new Vector2(0, 0), Color.White * alphaPoint);

@@ -53,7 +53,7 @@ namespace paka_plus
                         PlayerQuest.SelectJumpPart1 = 8;
                         PlayerQuest.SelectJumpPart2 = 9;
                         PlayerQuest.SelectJumpPart3 = 10;
-                        // Asking after Yukari herself scores highest (see the report of issue 6).
+                        // Asking after Yukari herself, rather than the alpaca, scores highest.
                         PlayerQuest.Score1 = 1;
                         PlayerQuest.Score2 = 2;
                         PlayerQuest.Score3 = 0;
