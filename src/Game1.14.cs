@@ -112,7 +112,7 @@ namespace paka_plus
                         // Voices for this speaker use channel 0. The second speaker, from case 680
                         // on, uses channel 1, so the two speakers' voice lines stay on separate
                         // channels.
-                        LinesTextEng = "「……喂喂？\u3000……啊啊，是坑娘呀」   "; SePlay("ppse_003"); SeLoopFlg = false; VoicePlay("yuka_001", 0);
+                        LinesTextEng = "「喂喂，傻兜君？」            "; SePlay("ppse_003"); SeLoopFlg = false; VoicePlay("yuka_001", 0);
                             scenarioMain(2); break; }
                     case 130:
                         { CharName = "和真"; 
