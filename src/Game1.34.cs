@@ -163,8 +163,8 @@ namespace paka_plus
                     // The 10 pixel offset keeps the thumb roughly centred on the cursor while it
                     // is dragged.
                     RollY = mouseY - 10;
-                    rollCal = RollY - 21.428572f;
-                    rollCal = BackLogPoint * rollCal * 0.01f;
+                    rollCal = (RollY - 80) / 420f;
+                    rollCal = BackLogPoint * rollCal;
                     BackLogPointCal = (int)rollCal;
                 }
                 else
