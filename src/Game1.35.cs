@@ -35,10 +35,11 @@ namespace paka_plus
                 {
                     // This is the first step of the route. Offsets 0 to 4 fall through the default
                     // branch in the same call, so a route that starts at 0 opens here. This step
-                    // sets no Chinese line, so LinesTextEng keeps whatever text the previous step
-                    // left in it.
+                    // sets its own Chinese line, so no text from the previous step stays in
+                    // LinesTextEng.
                     case    5:
                             LinesText = "翌朝。";
+                            LinesTextEng = "第二天早上。      ";
                             BackPut("pphai_01_a", 0);
                             BgmPlay("ppbgm_11");
                             // Every text step ends with scenarioMain(2), and none of them advances
