@@ -255,7 +255,7 @@ namespace paka_plus
                         this.CharName = "紫";
                         this.CharNameEng = "坑娘    ";
                         this.LinesText = "「あ、あと突然変異とか疑うのであれば、魔術とか奇跡、\n呪いなんかも調べてみてもいいかもしれないよ」";
-                        this.LinesTextEng = "「人类突然变异成草泥马之类的                               \n 新闻肯定有报道的」                                    \n               ";
+                        this.LinesTextEng = "「啊，另外如果怀疑是突然变异的话，魔术啊奇迹啊、                        \n 诅咒什么的也调查一下说不定也不错哦」                          ";
                         this.CharPut1("b_st_paca_uni_normal", 140, 50);
                         this.VoicePlay("yuka_619");
                         this.scenarioMain(2);
