@@ -683,7 +683,7 @@ namespace paka_plus
                         CharName="紫";
                         CharNameEng="坑娘    ";
                         LinesText="「ん～……、そうだなぁ。……あっ！」";
-                        
+                        LinesTextEng="「嗯～……，让我想想。……啊！」                 ";
                         CharPut1("st_yuk_uni_closeeye",280,62, 0,0); VoicePlay("yuka_083",0);
                         scenarioMain(2);
                         break;
