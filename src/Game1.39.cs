@@ -163,7 +163,7 @@ namespace paka_plus
                         CharName = "和真";
                         CharNameEng = "傻兜    ";
                         LinesText = "「でもまぁ、皆がアルパカだからって何の問題がある？」";
-                        LinesTextEng = "「全都不在意的话，除了外观有所变化不还是日常景象吗」                    \n                 ";
+                        LinesTextEng = "「不过嘛，就算大家都是草泥马，又有什么问题？」                    ";
                         scenarioMain(2);
                         break;
                     case 230:
