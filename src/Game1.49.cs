@@ -514,7 +514,7 @@ namespace paka_plus
                         this.CharName = "和真";
                         this.CharNameEng = "傻兜    ";
                         this.LinesText = "「こんな幸せの化身を抱っこできているんだから、満たされ\nてないわけないだろ」";
-                        this.LinesTextEng = "「坑娘对我来说，是真正的幸福化身噢」                               \n             ";
+                        this.LinesTextEng = "「抱着这样幸福的化身，还有什么不满足的」                ";
                         this.scenarioMain(2);
                         break;
                     case 670:
@@ -528,7 +528,7 @@ namespace paka_plus
 
                     case 680:
                         this.LinesText = "てへっ、と首を傾げる紫。";
-                        this.LinesTextEng = "「抱着这样幸福的化身，还有什么不满足的」                ";
+                        this.LinesTextEng = "坑娘“嘿嘿”地歪了歪头。                ";
                         this.scenarioMain(2);
                         break;
                     case 690:
