@@ -211,6 +211,10 @@ public class StoryTests(GameFixture f)
             var log = f.Get<Game1.BackLogStruct[]>("BackLogBuff");
             Assert.Equal(FirstLine, log[0].Text1);
             Assert.Equal("心地よい音。", log[1].Text1);
+            // The thumb dragged to the middle of the track shows the middle of the log.
+            f.Point(765, 300);
+            f.Press(Keys.Enter);
+            Assert.Equal(1, f.Get<int>("BackLogPointCal"));
             int offset = f.Get<int>("scenarioOffset");
             f.Press(Keys.Escape);
             Assert.False(f.Get<bool>("BackLogMode"));

@@ -26,6 +26,9 @@ public class TitleTests(GameFixture f)
                 f.Until(() => f.Get<int>("currentRunLevel") == 3 && f.Get<int>("subProsess") == 1, 300);
                 f.Frames(2);
                 Assert.StartsWith("远远的传来小提琴的旋律。", f.Get<string>("LinesText"));
+                // A narration step shows its own Chinese line, not the one before it.
+                f.EnterStory(49);
+                Assert.StartsWith("第二天早上。", f.Get<string>("LinesText"));
             }
             finally { f.Set("ViewLang", 0); }
         });
