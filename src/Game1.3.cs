@@ -249,14 +249,14 @@ namespace paka_plus
                 XActivX = 350;
                 XActivY = 320;
                 calWait--;
-                // CalJumpCount is set again on every frame of this day, so the flip on the
-                // following day always starts from 500.
+                // CalJumpCount is set again on every frame of this day. Chapter 0818 sets it
+                // to CHAR_R on its last line, so the flip on the following day starts from 400.
                 CalJumpCount = 500;
             }
-            // This is a flip through skipped days driven by CalJumpCount, which Xday 1 sets to
-            // 500. Each page holds for 100 frames. Counts 399 to 300 show 0818, counts 299 to 200
-            // show 0819, and so on. Only the else branch lowers calWait, so the crossing-out waits
-            // for that branch.
+            // This is a flip through skipped days driven by CalJumpCount, which chapter 0818 sets
+            // to CHAR_R (400) just before. Each page holds for 100 frames. Counts 399 to 300 show
+            // 0818, counts 299 to 200 show 0819, and so on. Only the else branch lowers calWait,
+            // so the crossing-out waits for that branch.
             if (NowMonth == 0 && Xday == 2)
             {
                 CalJumpCount--;
