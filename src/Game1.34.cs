@@ -20,7 +20,7 @@ namespace paka_plus
 
             if (LogFristFlg == true)
             {
-                BacklogTextX = 80;
+                BacklogTextY = 80;
                 LogCount = 0;
                 LogFristFlg = false;
                 RollY = 500;
@@ -202,7 +202,7 @@ namespace paka_plus
                 BackLogPointCal = BackLogPoint;
             }
             LineCount = 0;
-            BacklogTextX = 80;
+            BacklogTextY = 80;
             i = BackLogPointCal;
             // While DownView is set, the index moves forward by one each frame and the text is
             // drawn fully transparent. Scrolling goes on until the loop below reaches the last
@@ -216,9 +216,8 @@ namespace paka_plus
             {
                 alphaPoint = 1;
             }
-            // Draws entries from the current index downward. BacklogTextX is the vertical position
-            // in spite of its name, and the loop stops once it passes 500 or the next entry has no
-            // text.
+            // Draws entries from the current index downward. The loop stops once BacklogTextY
+            // passes 500 or the next entry has no text.
             for (; true; i++)
             {
 
@@ -234,13 +233,13 @@ namespace paka_plus
                     {
                         if (BackLogBuff[i].VoiceFlg == true)
                         {
-                            spriteBatch.Draw(BacklogSoundTest, new Vector2(30, BacklogTextX), Color.White * alphaPoint); 
+                            spriteBatch.Draw(BacklogSoundTest, new Vector2(30, BacklogTextY), Color.White * alphaPoint); 
                             // VoiceWait counts down once for each entry drawn, which stops one
                             // click from setting off the same clip again on the frames that
                             // follow.
                             if (VoiceWait <= 0)
                             {
-                                if (mouseX >= 30 && mouseY >= BacklogTextX && mouseX <= 30 + 24 && mouseY <= BacklogTextX + 24)
+                                if (mouseX >= 30 && mouseY >= BacklogTextY && mouseX <= 30 + 24 && mouseY <= BacklogTextY + 24)
                                 {
 
                                     if (currentControllStats == 3)
@@ -277,9 +276,9 @@ namespace paka_plus
                         }
                         // Each string is drawn twice, once in black and once in white, to give the
                         // text an outline or shadow.
-                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].CharName, new Vector2(60, BacklogTextX), Color.Black * alphaPoint, MathHelper.ToRadians(NameTextSize), Vector2.Zero, ViewTextSize, 0, 0);
-                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].CharName, new Vector2(60, BacklogTextX), Color.White * alphaPoint, MathHelper.ToRadians(NameTextSize), Vector2.Zero, ViewTextSize, 0, 0);
-                        BacklogTextX = BacklogTextX + 30;
+                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].CharName, new Vector2(60, BacklogTextY), Color.Black * alphaPoint, MathHelper.ToRadians(NameTextSize), Vector2.Zero, ViewTextSize, 0, 0);
+                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].CharName, new Vector2(60, BacklogTextY), Color.White * alphaPoint, MathHelper.ToRadians(NameTextSize), Vector2.Zero, ViewTextSize, 0, 0);
+                        BacklogTextY = BacklogTextY + 30;
                         BackLogVoiceFlg = true;
                     }
                     else
@@ -292,17 +291,17 @@ namespace paka_plus
                         VoiceWait--;
                     }
 
-                    if (BacklogTextX > 500)
+                    if (BacklogTextY > 500)
                     {
                         break;
                     }
                     if (BackLogBuff[i].Text1 != null)
                     {
-                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text1, new Vector2(60, BacklogTextX), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
-                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text1, new Vector2(60, BacklogTextX + 2), Color.White * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
+                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text1, new Vector2(60, BacklogTextY), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
+                        spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text1, new Vector2(60, BacklogTextY + 2), Color.White * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
 
                     }
-                    if (BacklogTextX > 500)
+                    if (BacklogTextY > 500)
                     {
                         break;
                     }
@@ -311,17 +310,17 @@ namespace paka_plus
 
                         if (BackLogBuff[i].Text2 != null)
                         {
-                            BacklogTextX = BacklogTextX + 30;
-                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text2, new Vector2(60, BacklogTextX), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
-                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text2, new Vector2(60, BacklogTextX + 2), Color.White * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
+                            BacklogTextY = BacklogTextY + 30;
+                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text2, new Vector2(60, BacklogTextY), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
+                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text2, new Vector2(60, BacklogTextY + 2), Color.White * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
 
                         }
                     }
                     else
                     {
-                        BacklogTextX = BacklogTextX + 15;
+                        BacklogTextY = BacklogTextY + 15;
                     }
-                    if (BacklogTextX > 500)
+                    if (BacklogTextY > 500)
                     {
                         break;
                     }
@@ -330,9 +329,9 @@ namespace paka_plus
 
                         if (BackLogBuff[i].Text3 != null)
                         {
-                            BacklogTextX = BacklogTextX + 30;
-                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text3, new Vector2(60, BacklogTextX), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
-                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text3, new Vector2(60, BacklogTextX + 2), Color.White * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
+                            BacklogTextY = BacklogTextY + 30;
+                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text3, new Vector2(60, BacklogTextY), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
+                            spriteBatch.DrawString(MsPGosic, BackLogBuff[i].Text3, new Vector2(60, BacklogTextY + 2), Color.White * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, 0, 1); //テキスト表示
 
                         }
                     }
@@ -346,7 +345,7 @@ namespace paka_plus
                     }
                     else
                     {
-                        BacklogTextX = BacklogTextX + 15;
+                        BacklogTextY = BacklogTextY + 15;
 
                     }
                     LoopCount = 0;
@@ -354,11 +353,11 @@ namespace paka_plus
                     // this method.
                     while (j > LoopCount)
                     {
-                        BacklogTextX = BacklogTextX + 30;
+                        BacklogTextY = BacklogTextY + 30;
                         LoopCount++;
                     }
-                    BacklogTextX = BacklogTextX + 15;
-                    if (BacklogTextX > 500)
+                    BacklogTextY = BacklogTextY + 15;
+                    if (BacklogTextY > 500)
                     {
                         break;
                     }

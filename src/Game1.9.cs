@@ -124,7 +124,7 @@ namespace paka_plus
         string scnarioPartName = "";
         string tmpString = "";
         int BackLogPoint = 0;
-        float BacklogTextX = 88;
+        float BacklogTextY = 88;
         int BackLogPointCal = 0;
         bool LogFristFlg = true;
         bool kagenFlg = true;
