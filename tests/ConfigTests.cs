@@ -4,7 +4,7 @@ using Xunit;
 
 namespace paka_plus.Tests;
 
-/// <summary>The config screen and the system data: job 10 and the settings of job 14.</summary>
+/// <summary>The config screen and the system data.</summary>
 [Collection("game")]
 public class ConfigTests(GameFixture f)
 {

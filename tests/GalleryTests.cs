@@ -3,7 +3,7 @@ using Xunit;
 
 namespace paka_plus.Tests;
 
-/// <summary>The CG gallery and its movie: jobs 11 and 12.</summary>
+/// <summary>The CG gallery and its movie.</summary>
 [Collection("game")]
 public class GalleryTests(GameFixture f)
 {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace paka_plus.Tests;
 
-/// <summary>Save, load and the first start's copy of older saves: jobs 1, 8 and 9.</summary>
+/// <summary>Save, load and the first start's copy of older saves.</summary>
 [Collection("game")]
 public class SaveLoadTests(GameFixture f)
 {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace paka_plus.Tests;
 
-/// <summary>Start, logo and activation: jobs 1 to 3.</summary>
+/// <summary>Start, logo and activation.</summary>
 [Collection("game")]
 public class StartTests(GameFixture f)
 {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace paka_plus.Tests;
 
-/// <summary>The story: jobs 5, 12 and 13.</summary>
+/// <summary>The story, auto and skip, the backlog, the movie from a chapter and the endings.</summary>
 [Collection("game")]
 public class StoryTests(GameFixture f)
 {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace paka_plus.Tests;
 
-/// <summary>The title and the exit dialog: jobs 4 and 14.</summary>
+/// <summary>The title and the exit dialog.</summary>
 [Collection("game")]
 public class TitleTests(GameFixture f)
 {
