@@ -36,7 +36,7 @@ namespace paka_plus
             // LogFristFlg is set so the next opening starts again from the default scroll
             // position.
             getControllPad();
-            if (currentControllStats == 4)
+            if (currentControllStats == (int)userControllStats.Cancel)
             {
                 MessWinOffClickFlg = false;
                 if (MessWin == true)
@@ -88,7 +88,7 @@ namespace paka_plus
 
             if (mouseX >= 750 && mouseY >= 70 && mouseX < 770 && mouseY < 90)
             {
-                if (currentControllStats == 3)
+                if (currentControllStats == (int)userControllStats.OK)
                 {
                     kagenFlg = false;
                     BackLogPointCal--;
@@ -101,7 +101,7 @@ namespace paka_plus
             }
             if (mouseX >= 750 && mouseY >= 525 && mouseX < 773 && mouseY < 545)
             {
-                if (currentControllStats == 3)
+                if (currentControllStats == (int)userControllStats.OK)
                 {
                     // The down arrow has no lower-bound check of its own; the clamp to
                     // BackLogPoint further down caps it.
@@ -111,7 +111,7 @@ namespace paka_plus
             if (mouseX >= 620 && mouseY >= 560 && mouseX < 782 && mouseY < 596)
             {
                 spriteBatch.Draw(BacklogBackOn, new Vector2(0, 0), Color.White); //戻るバーマウスオン描画
-                if (currentControllStats == 3)
+                if (currentControllStats == (int)userControllStats.OK)
                 {
                     MessWinOffClickFlg = false;
                     if (MessWin == true)
@@ -158,7 +158,7 @@ namespace paka_plus
                     spriteBatch.Draw(BacklogBtmOff, new Vector2(751, RollY), Color.White);
 
                 }
-                if (currentControllStats == 3)
+                if (currentControllStats == (int)userControllStats.OK)
                 {
                     // The 10 pixel offset keeps the thumb roughly centred on the cursor while it
                     // is dragged.
@@ -242,7 +242,7 @@ namespace paka_plus
                                 if (mouseX >= 30 && mouseY >= BacklogTextY && mouseX <= 30 + 24 && mouseY <= BacklogTextY + 24)
                                 {
 
-                                    if (currentControllStats == 3)
+                                    if (currentControllStats == (int)userControllStats.OK)
                                     {
                                         VoiceWait = 50;
                                         // The clip is loaded through the content pipeline under

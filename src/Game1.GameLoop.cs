@@ -27,7 +27,7 @@ namespace paka_plus
         public string LinesText = "　";
         public string LinesTextEng = "　";
 
-        int currentRunLevel = 0;
+        int currentRunLevel = (int)runLevel.Logo;
         float alphaPoint = 0;
         bool alphaFLG = true;
         int subProsess = 0;
@@ -468,34 +468,34 @@ namespace paka_plus
                 CommonDialog(1);
             }else{
                 switch (currentRunLevel){
-                    case 0:
+                    case (int)runLevel.Logo:
                         GameLogo(1);
                         break;
-                    case 1:
+                    case (int)runLevel.Activate:
                         GameActivate(1);
                         break;
-                    case 2:
+                    case (int)runLevel.Title:
                         GameTitle(1);
                         break;
-                    case 3:
+                    case (int)runLevel.Main:
                         GameMain(1);
                         break;
-                    case 4:
+                    case (int)runLevel.Save:
                         GameSave(1, false);
                         break;
-                    case 5:
+                    case (int)runLevel.Load:
                         GameLoad(1, true);
                         break;
-                    case 6:
+                    case (int)runLevel.Config:
                         GameConfig(1);
                         break;
-                    case 7:
+                    case (int)runLevel.CGView:
                         GameCGView(1);
                         break;
-                    case 8:
+                    case (int)runLevel.Ending:
                         GameEnding(1);
                         break;
-                    case 11:
+                    case (int)runLevel.MoviePlay:
                         break;
                 }
             }
@@ -520,34 +520,34 @@ namespace paka_plus
             }
             switch (currentRunLevel)
             {
-                case 0:
+                case (int)runLevel.Logo:
                     GameLogo(2);
                     break;
-                case 1:
+                case (int)runLevel.Activate:
                     GameActivate(2);
                     break;
-                case 2:
+                case (int)runLevel.Title:
                     GameTitle(2);
                     break;
-                case 3:
+                case (int)runLevel.Main:
                     GameMain(2);
                     break;
-                case 4:
+                case (int)runLevel.Save:
                     GameSave(2, false);
                     break;
-                case 5:
+                case (int)runLevel.Load:
                     GameLoad(2, true);
                     break;
-                case 6:
+                case (int)runLevel.Config:
                     GameConfig(2);
                     break;
-                case 7:
+                case (int)runLevel.CGView:
                     GameCGView(2);
                     break;
-                case 8:
+                case (int)runLevel.Ending:
                     GameEnding(2);
                     break;
-                case 11:
+                case (int)runLevel.MoviePlay:
                     getControllPad();
                     // The movie is loaded and started only on the first frame of this run level.
                     // MovieFristFlg is set back to true on every exit path so the next visit loads
@@ -582,11 +582,11 @@ namespace paka_plus
                     a = videoPlayer.GetTexture();
                     spriteBatch.Draw(a, new Microsoft.Xna.Framework.Rectangle(0, 0, 800, 600), Microsoft.Xna.Framework.Color.White);
                     
-                    if ((currentControllStats == 4) && (CGViewMode))
+                    if ((currentControllStats == (int)userControllStats.Cancel) && (CGViewMode))
                     {
                         MovieFristFlg = true;
                         videoPlayer.Stop();
-                        currentRunLevel = 7;
+                        currentRunLevel = (int)runLevel.CGView;
                     }
                     
                     // The movie ends when the video player reports Stopped, or when the media
@@ -601,12 +601,12 @@ namespace paka_plus
                          {
                              MovieFristFlg = true;
                              CGOnFlg = false;
-                             currentRunLevel = 7;
+                             currentRunLevel = (int)runLevel.CGView;
                          }
                          else
                          {
                              MovieFristFlg = true;
-                             currentRunLevel = 3;
+                             currentRunLevel = (int)runLevel.Main;
                              scenarioOffset++;
                          }
                     }
@@ -636,7 +636,7 @@ namespace paka_plus
                 renderTarget.SaveAsPng(SaveStream, 800, 600);
                 SaveStream.Close();
                 CaptureFlg = false;
-                currentRunLevel = 4;
+                currentRunLevel = (int)runLevel.Save;
                 subProsess = 0;
                 // A new render target is created for every capture, so it is disposed here each
                 // time to release its GPU memory.

@@ -142,7 +142,7 @@ namespace paka_plus
 
 								// 通常中はコントローラチェック
 								if (subProsess == 1) {
-									if (currentRunLevel == 3) {
+									if (currentRunLevel == (int)runLevel.Main) {
 										// The pad is only polled while the run level is the
 										// in-game screen, so controller input left over from
 										// another screen is not read here.
@@ -156,7 +156,7 @@ namespace paka_plus
 
 									switch (currentControllStats) {
 										// マウスダウンまたはRボタン(=メインメニュー)
-										case 3:
+										case (int)userControllStats.OK:
 											switch (MainMenuNum) {
 												case 1:
 													// SAVE
@@ -174,7 +174,7 @@ namespace paka_plus
 													LoadFristFlg = false;
 													alphaPoint = 0.0f;
 													subProsess = 0;
-													currentRunLevel = 5;
+													currentRunLevel = (int)runLevel.Load;
 													break;
 												case 3:
 													// AUTO MODE
@@ -220,7 +220,7 @@ namespace paka_plus
 													IfSoundEffect_OK.Play();
 													ToBack = 1;
 													subProsess = 0;
-													currentRunLevel = 6;
+													currentRunLevel = (int)runLevel.Config;
 													break;
 												// A click outside every button cancels a running
 												// auto or skip mode, but only when input has been
@@ -252,7 +252,7 @@ namespace paka_plus
 											break;
 
 										// スクロールアップ
-										case 5:
+										case (int)userControllStats.Back:
 											IfSoundEffect_OK.Play();
 											SaveFristFlg = false;
 											BackLogMode = true;
@@ -266,7 +266,7 @@ namespace paka_plus
 											IfSoundEffect_OK.Play();
 											ToBack = 1;
 											subProsess = 0;
-											currentRunLevel = 6;
+											currentRunLevel = (int)runLevel.Config;
 											break;
 										case 10:
 											// Save
@@ -274,7 +274,7 @@ namespace paka_plus
 											IfSoundEffect_OK.Play();
 											SaveFristFlg = false;
 											alphaPoint = 0.0f;
-											currentRunLevel = 4;
+											currentRunLevel = (int)runLevel.Save;
 											subProsess = 0;
 											break;
 										case 11:
@@ -285,7 +285,7 @@ namespace paka_plus
 											IfSoundEffect_OK.Play();
 											alphaPoint = 0.0f;
 											subProsess = 0;
-											currentRunLevel = 5;
+											currentRunLevel = (int)runLevel.Load;
 											break;
 										case 7:
 											// スキップ開始
@@ -299,7 +299,7 @@ namespace paka_plus
 											MainMenuNum = 0;
 											PlayMode = 1;	// オート
 											break;
-										case 4:
+										case (int)userControllStats.Cancel:
 											// Pause
 											PlayMode = 0;	// 通常
 											break;

@@ -88,14 +88,14 @@ namespace paka_plus
                                 if (LoadDispTo)
                                 {
                                     IfSoundEffect_OK.Play();
-                                    currentRunLevel = 2;
+                                    currentRunLevel = (int)runLevel.Title;
                                     subProsess = 0;
                                 }
                                 else
                                 {
                                     BackMainFlg = true;
                                     PlayMode = 0;
-                                    currentRunLevel = 3;
+                                    currentRunLevel = (int)runLevel.Main;
                                     subProsess = 0;
                                 }
                             }
@@ -384,7 +384,7 @@ namespace paka_plus
                     // the fade-out starts, case 1 then picks where to go based on LoadDispTo.
                     if (subProsess == 1)
                     {
-                        if (currentControllStats == 4)
+                        if (currentControllStats == (int)userControllStats.Cancel)
                         {
                             subProsess = 2;
                         }
@@ -399,7 +399,7 @@ namespace paka_plus
                         // Only a click (state 3) on the button while input is open plays the OK
                         // sound and starts the fade-out. Without the subProsess check, the sound
                         // would replay on every frame of the fade.
-                        if (currentControllStats == 3)
+                        if (currentControllStats == (int)userControllStats.OK)
                         {
                             if (subProsess == 1)
                             {

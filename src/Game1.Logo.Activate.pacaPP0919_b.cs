@@ -94,7 +94,7 @@ namespace paka_plus
                     if (alphaPoint <= 0)
                     {
                         fristGameLoop = true;
-                        currentRunLevel = 1;
+                        currentRunLevel = (int)runLevel.Activate;
                     }
                     getControllPad();
                     // A skip is accepted only once the fade-in has passed 0.1, or during the
@@ -102,7 +102,7 @@ namespace paka_plus
                     // skipping the logo on its first frames.
                     if (alphaFLG == false || alphaPoint > 0.1f)
                     {
-                        if (currentControllStats == 3)
+                        if (currentControllStats == (int)userControllStats.OK)
                         {
                             fristGameLoop = true;
                             // A skip stops the greeting voice, which may still be playing, then
@@ -114,7 +114,7 @@ namespace paka_plus
                             subProsess = 0;
                             systemExitFlg = false;
                             MessWin = true;
-                            currentRunLevel = 1;
+                            currentRunLevel = (int)runLevel.Activate;
                         }
                     }
                     break;

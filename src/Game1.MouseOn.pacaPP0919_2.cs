@@ -24,7 +24,7 @@ namespace paka_plus
             }
             // Arming happens before the confirm check below. The confirm check needs a state of 0,
             // so a call made with state 3 can never arm and confirm in the same pass.
-            if ((this.currentControllStats == 3))
+            if ((this.currentControllStats == (int)userControllStats.OK))
             {
                 this.CGOnFlg = true;
             }

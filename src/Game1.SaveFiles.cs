@@ -151,14 +151,14 @@ namespace paka_plus {
         /// </summary>
         public void LoadFileSet(int SaveFileNum) {
 
-            if (currentControllStats == 3) {
+            if (currentControllStats == (int)userControllStats.OK) {
                 if (LoadFristFlg == false) {
-                    currentRunLevel = 3;
+                    currentRunLevel = (int)runLevel.Main;
 
                 }
 
             }
-            if (currentControllStats != 3) {
+            if (currentControllStats != (int)userControllStats.OK) {
                 LoadFristFlg = false;
             }
         }

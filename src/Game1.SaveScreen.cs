@@ -78,7 +78,7 @@ namespace paka_plus
                                 // is reset to 0 so the next visit starts with the fade-in again.
                                 BackMainFlg = true;
                                 PlayMode = 0;
-                                currentRunLevel = 3;
+                                currentRunLevel = (int)runLevel.Main;
                                 subProsess = 0;
                             }
                             break;
@@ -640,7 +640,7 @@ namespace paka_plus
                     }
 
                     /* SAVEしたとき */
-                    if (currentControllStats == 3)
+                    if (currentControllStats == (int)userControllStats.OK)
                     {
                         if (SaveBankSelect !=10)
                         {
@@ -713,7 +713,7 @@ namespace paka_plus
                     {
                         // A currentControllStats value of 4 starts the fade-out from anywhere on
                         // the screen, not just the back button.
-                        if (currentControllStats == 4)
+                        if (currentControllStats == (int)userControllStats.Cancel)
                         {
                             subProsess = 2;
                         }
@@ -727,7 +727,7 @@ namespace paka_plus
                         spriteBatch.Draw(save_back, new Vector2(0, 0), Color.White * alphaPoint);
 
 
-                        if (currentControllStats == 3)
+                        if (currentControllStats == (int)userControllStats.OK)
                         {
                             // Requiring subProsess 1 means the sound plays and the fade-out starts
                             // only once, even if the click is still reported on later frames.

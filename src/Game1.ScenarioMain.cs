@@ -14,11 +14,11 @@ namespace paka_plus {
                 CharName = CharNameEng;
             }
 
-            if (currentRunLevel == 3) {
+            if (currentRunLevel == (int)runLevel.Main) {
                 switch (callType) {
                     //メインコントロール移動準備
                     case 1: switch (currentControllStats) {
-                            case 3: if (MainControllFristDown) {
+                            case (int)userControllStats.OK: if (MainControllFristDown) {
                                     MainControllFristDown = false;
                                     // i counts the characters of the current line shown so far.
                                     // Once it reaches the line length the line is complete, so a
@@ -90,7 +90,7 @@ namespace paka_plus {
                                         tmpString = LinesText;
                                     }
                                 } break;
-                            case 4: if (MessWinOffClickFlg) {
+                            case (int)userControllStats.Cancel: if (MessWinOffClickFlg) {
                                     MessWinOffClickFlg = false;
                                     if (MessWin) {
                                         MessWin = false;
@@ -699,7 +699,7 @@ namespace paka_plus {
 
                         // A press while hovering jumps to the part for that choice and adds its
                         // score. backPutFrist1 is set again so the background is redrawn.
-                        if (currentControllStats == 3) {
+                        if (currentControllStats == (int)userControllStats.OK) {
                             scnarioPartNum = PlayerQuest.SelectJumpPart1; scenarioOffset = 0; subProsess = 0; backPutFrist1 = true; PlayerSelectFlg = false; MouseFocusPassFlg = true;
                             ScorePoint += PlayerQuest.Score1;
                         }
@@ -714,7 +714,7 @@ namespace paka_plus {
                         spriteBatch.Draw(PlayerSelectOn2, new Vector2(0.0f, 0.0f), Color.White * alphaPoint);
                         spriteBatch.DrawString(MsPGosic, PlayerQuest.SelectString2, new Vector2(100.0f, 206.0f), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, SpriteEffects.None, 1);
 
-                        if (currentControllStats == 3) {
+                        if (currentControllStats == (int)userControllStats.OK) {
                             scnarioPartNum = PlayerQuest.SelectJumpPart2; scenarioOffset = 0; subProsess = 0; backPutFrist1 = true; PlayerSelectFlg = false; MouseFocusPassFlg = true;
                             ScorePoint += PlayerQuest.Score2;
                         }
@@ -729,7 +729,7 @@ namespace paka_plus {
                         spriteBatch.Draw(PlayerSelectOn3, new Vector2(0.0f, 0.0f), Color.White * alphaPoint);
                         spriteBatch.DrawString(MsPGosic, PlayerQuest.SelectString3, new Vector2(100.0f, 301.0f), Color.Black * alphaPoint, MathHelper.ToRadians(0), Vector2.Zero, ViewTextSize, SpriteEffects.None, 1);
 
-                        if (currentControllStats == 3) {
+                        if (currentControllStats == (int)userControllStats.OK) {
                             scnarioPartNum = PlayerQuest.SelectJumpPart3; scenarioOffset = 0; subProsess = 0; backPutFrist1 = true; PlayerSelectFlg = false; MouseFocusPassFlg = true;
                             ScorePoint += PlayerQuest.Score3;
                         }
@@ -747,7 +747,7 @@ namespace paka_plus {
             // once alpha has gone below zero.
             alphaPoint -= 0.01f;
             if (alphaPoint < 0.0f) {
-                currentRunLevel = 2;
+                currentRunLevel = (int)runLevel.Title;
             }
         }
 

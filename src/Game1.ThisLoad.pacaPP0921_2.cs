@@ -20,7 +20,7 @@ namespace paka_plus
 
                 // The restore happens only in control state 3. In any other state the method just
                 // raises SaveFristFlg and leaves the game state untouched.
-                if (currentControllStats == 3)
+                if (currentControllStats == (int)userControllStats.OK)
                 {
                     // The full-width space blanks the name box. It is set again further down,
                     // after the restore calls.
@@ -152,13 +152,13 @@ namespace paka_plus
                     this.MouseFocusPassFlg = true;
 
                     // 戻す
-                    this.currentRunLevel = 3;
+                    this.currentRunLevel = (int)runLevel.Main;
                     // Resetting subProsess makes the restore run once. A later call with the same
                     // slot does nothing until subProsess is set to 1 again.
                     this.subProsess = 0;
 
                 }
-                else if (currentControllStats != 3)
+                else if (currentControllStats != (int)userControllStats.OK)
                 {
                     SaveFristFlg = true;
                 }

@@ -322,7 +322,7 @@ namespace paka_plus {
                             // 0 at offset 0, with no choice or calendar left open.
                             case 2: 
                                 subProsess     = 0;
-                                currentRunLevel= 3;
+                                currentRunLevel= (int)runLevel.Main;
                                 AllIventInit();
                                 PlayerSelectFlg = false;
                                 FullScreenVisualFlg = false;
@@ -336,7 +336,7 @@ namespace paka_plus {
                                 // from the title. Alpha is reset to 0 so that screen can fade in.
                                 LoadJumpTitle  = true;
                                 subProsess     = 0;
-                                currentRunLevel= 5;
+                                currentRunLevel= (int)runLevel.Load;
                                 alphaPoint     = 0;
                                 LoadDispTo     = true;
                                 if (PacaSoundEfectIns != null) PacaSoundEfectIns.Pause();
@@ -344,13 +344,13 @@ namespace paka_plus {
                             case 4:
                                 if (PacaSoundEfectIns != null) PacaSoundEfectIns.Pause();
                                 subProsess     = 0;
-                                currentRunLevel= 7;
+                                currentRunLevel= (int)runLevel.CGView;
                                 break;
                             // Config leaves the title music playing and clears the config screen's
                             // first-entry flags.
                             case 5:
                                 subProsess     = 0;
-                                currentRunLevel= 6;
+                                currentRunLevel= (int)runLevel.Config;
                                 ConfigTitleFrist = false;
                                 ConfigBackFrist  = false;
                                 ToBack = 0;

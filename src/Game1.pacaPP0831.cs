@@ -1935,7 +1935,7 @@ namespace paka_plus
                     // and sets MovieFristFlg.
                     case 2415:
                         // Run level 11 is used nowhere else in this method.
-                        currentRunLevel = 11;
+                        currentRunLevel = (int)runLevel.MoviePlay;
                         MovieFristFlg = true;
                         break;
 

@@ -317,7 +317,7 @@ namespace paka_plus
 
                     // The scroll wheel is tracked only at run level 3, so at other levels the
                     // stored value goes stale. Scrolling up (value increases) gives code 5.
-                    if (currentRunLevel == 3)
+                    if (currentRunLevel == (int)runLevel.Main)
                     {
                         if (MouseWheel < currentMouseState.ScrollWheelValue)
                         {

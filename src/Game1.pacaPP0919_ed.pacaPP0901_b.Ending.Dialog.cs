@@ -697,7 +697,7 @@ namespace paka_plus
 
                         // Confirm input is acted on only while ExitIn is false. Case 0 resets
                         // ExitIn only when no release is pending.
-                        case 3:
+                        case (int)userControllStats.OK:
 
                             if (ExitIn == false)
                             {
@@ -709,7 +709,7 @@ namespace paka_plus
 
                                     switch (currentRunLevel)
                                     {
-                                        case 2:
+                                        case (int)runLevel.Title:
                                             // At run level 2, "yes" resets the events and goes
                                             // back to the title screen.
                                             AllIventInit();
@@ -717,16 +717,16 @@ namespace paka_plus
 
                                             subProsess = 2;
                                             break;
-                                        case 4:
+                                        case (int)runLevel.Save:
                                             break;
-                                        case 5:
+                                        case (int)runLevel.Load:
                                             break;
-                                        case 6:
+                                        case (int)runLevel.Config:
                                             // At run level 6, "yes" moves to level 2 and sets
                                             // alphaPoint to 0. That hides the message text, which
                                             // is drawn with alphaPoint multiplied into its color.
                                             subProsess = 0;
-                                            currentRunLevel = 2;
+                                            currentRunLevel = (int)runLevel.Title;
                                             alphaPoint = 0;
                                             break;
                                     }
@@ -735,21 +735,21 @@ namespace paka_plus
                                 {
                                     switch (currentRunLevel)
                                     {
-                                        case 2:
+                                        case (int)runLevel.Title:
                                             // At run level 2, "no" only marks a release. The
                                             // dialog closes later, once the input returns to state
                                             // 0.
                                             ExitSelectRelese = true;
                                             break;
-                                        case 4:
+                                        case (int)runLevel.Save:
                                             break;
-                                        case 5:
+                                        case (int)runLevel.Load:
                                             break;
-                                        case 6:
+                                        case (int)runLevel.Config:
                                             // At run level 6, "no" closes the dialog, stays on
                                             // level 6 and sets alphaPoint back to 1.
                                             subProsess = 1;
-                                            currentRunLevel = 6;
+                                            currentRunLevel = (int)runLevel.Config;
                                             systemExitFlg = false;
                                             alphaPoint = 1;
 
@@ -766,7 +766,7 @@ namespace paka_plus
                             }
                             break;
 
-                        case 4:
+                        case (int)userControllStats.Cancel:
                             // Input state 4 acts as cancel. It shows "no" as selected and closes
                             // the dialog once the input returns to state 0.
                             ExitSelectRelese = true;

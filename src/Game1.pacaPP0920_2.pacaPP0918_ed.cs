@@ -686,7 +686,7 @@ namespace paka_plus
                         // The pad is read on every roll step, so the speed-up applies only to the
                         // calls where currentControllStats is 3.
                         getControllPad();
-                        if (currentControllStats == 3)
+                        if (currentControllStats == (int)userControllStats.OK)
                         {
                             // The extra 1.5 is added on top of the language rate below, not in
                             // place of it. With ViewLang 0 and the button held, each call moves

@@ -204,7 +204,7 @@ namespace paka_plus
                         getControllPad(); 
                         // With state 3 held, each frame adds 1.5 to the base speed. With ViewLang
                         // 0 that is 2.29 per frame instead of 0.79.
-                        bool Local4 = currentControllStats == 3;
+                        bool Local4 = currentControllStats == (int)userControllStats.OK;
                         if (Local4)
                         {
                             ScrollCount -= 1.5f;

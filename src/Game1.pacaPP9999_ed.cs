@@ -700,7 +700,7 @@ namespace paka_plus
                             this.BackPut("pphai_white", 0);
                             // Together with subProsess = 0, this sends control back to the start
                             // of the game.
-                            currentRunLevel = 0;
+                            currentRunLevel = (int)runLevel.Logo;
                             subProsess = 0;
                             this.PlayerSelectFlg = false;
                             this.MessWin = true;

@@ -986,7 +986,7 @@ namespace paka_plus
                         // The game-clear flag and the movie flag are therefore set on a state that
                         // has already been reset.
                         AllIventInit();
-                        currentRunLevel = 0;
+                        currentRunLevel = (int)runLevel.Logo;
                         subProsess = 0;
                         PlayerSelectFlg = false;
                         MessWin = true;

@@ -489,7 +489,7 @@ namespace paka_plus
                             // sub-process go back to 0, which sends control back to the start of
                             // the game flow.
                             AllIventInit();
-                            currentRunLevel = 0;
+                            currentRunLevel = (int)runLevel.Logo;
                             subProsess = 0;
                             PlayerSelectFlg = false;
                             MessWin = true;

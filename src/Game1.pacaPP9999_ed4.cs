@@ -655,7 +655,7 @@ namespace paka_plus
                                 // 920. Leaving this step therefore depends on the changes to
                                 // currentRunLevel and subProsess here, or on what AllIventInit
                                 // does.
-                                currentRunLevel = 0;
+                                currentRunLevel = (int)runLevel.Logo;
                                 subProsess = 0;
                                 PlayerSelectFlg = false;
                                 MessWin = true;
