@@ -56,8 +56,7 @@ namespace paka_plus
                         PlayMode = 1;
                         // ConfigTextSeed depends on ViewLang: 160 for ViewLang 0 and 200
                         // otherwise. Case 330 sets it back to 160 whatever the language.
-                        bool Local1 = ViewLang == 0;
-                        if (Local1)
+                        if (ViewLang == 0)
                         {
                             ConfigTextSeed = 160;
                         }
@@ -186,15 +185,13 @@ namespace paka_plus
 
                         // StaffRoll2 is drawn 1000 units below StaffRoll1. It is only drawn once
                         // ScrollCount is below 400, when its top would be above y = 1400.
-                        bool Local2 = ScrollCount < 400.0;
-                        if (Local2)
+                        if (ScrollCount < 400.0)
                         {
                             spriteBatch.Draw(StaffRoll2, new Vector2(0, ScrollCount + 1000), Color.White * alphaPoint);
                         }
                         // StaffRoll3 is drawn 2869 units below StaffRoll1. It is only drawn once
                         // ScrollCount is below 200.
-                        bool Local3 = ScrollCount < 200.0;
-                        if (Local3)
+                        if (ScrollCount < 200.0)
                         {
                             spriteBatch.Draw(StaffRoll3, new Vector2(0, ScrollCount + 2869), Color.White * alphaPoint);
                         }
@@ -204,8 +201,7 @@ namespace paka_plus
                         getControllPad(); 
                         // With state 3 held, each frame adds 1.5 to the base speed. With ViewLang
                         // 0 that is 2.29 per frame instead of 0.79.
-                        bool Local4 = currentControllStats == (int)userControllStats.OK;
-                        if (Local4)
+                        if (currentControllStats == (int)userControllStats.OK)
                         {
                             ScrollCount -= 1.5f;
                         }
@@ -213,8 +209,7 @@ namespace paka_plus
                         // The base speed depends on ViewLang. Going from 600 to -3200 is 3800
                         // units. That takes about 4810 frames at 0.79 and about 5330 frames at
                         // 0.713, or about 1660 frames with the button held at 0.79.
-                        bool Local5 = ViewLang == 0;
-                        if (Local5)
+                        if (ViewLang == 0)
                         {
                             ScrollCount -= 0.79f;
                         }
@@ -225,12 +220,10 @@ namespace paka_plus
 
                         // Ends the credits once ScrollCount is below -3200. The display flags are
                         // restored before moving on.
-                        bool Local6 = ScrollCount < -3200.0;
-                        if (Local6)
+                        if (ScrollCount < -3200.0)
                         {
                             // The sound instance may be null, so it is checked before pausing.
-                            bool Local7 = PacaSoundEfectIns != null;
-                            if (Local7)
+                            if (PacaSoundEfectIns != null)
                             {
                                 PacaSoundEfectIns.Pause();
                             }
@@ -243,8 +236,7 @@ namespace paka_plus
                         break;
                     case 0 + 350: 
                         { 
-                        bool Local8 = PacaSoundEfectIns != null;
-                        if (Local8)
+                        if (PacaSoundEfectIns != null)
                         {
                             PacaSoundEfectIns.Pause();
                         }
@@ -264,8 +256,7 @@ namespace paka_plus
                         scenarioOffset++;
                         break;
                 }
-                bool Local9 = SineBarekFlg;
-                if (Local9)
+                if (SineBarekFlg)
                 {
                     break;
                 }
