@@ -142,7 +142,7 @@ namespace paka_plus {
                             // This works out to ConfigBgmVolume / 250. For example, 125 gives
                             // 0.5 and 250 gives 1.0. SoundEffectInstance.Volume accepts only 0 to
                             // 1, so the setting must stay within 0 to 250.
-                            volFloat = (float)ConfigBgmVolume / (float)250f * (float)100f / 100;
+                            volFloat = (float)ConfigBgmVolume / 250f * 100f / 100;
                             PacaSoundEfectIns.Volume = volFloat;
                         }
                         break;
