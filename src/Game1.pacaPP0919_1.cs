@@ -416,8 +416,6 @@ switch (scenarioOffset) {
 	case 540:
 		CharName = "紫";
 		CharNameEng = "坑娘"+("    ")+"";
-		// This step sets LinesTextEng along with LinesText, as the other dialogue steps do.
-		// CharNameEng is likewise set to this speaker's name at this step.
 		LinesText = "「えっ……！」";
 		LinesTextEng = "「诶……！」"+("     ")+"";
 		CharPut1("st_paca2_uni_surprise",50,130,0,0);

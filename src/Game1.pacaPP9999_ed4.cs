@@ -34,9 +34,7 @@ namespace paka_plus
                 switch (scenarioOffset)
                 {
                     // This is the first step of the route. Offsets 0 to 4 fall through the default
-                    // branch in the same call, so a route that starts at 0 opens here. This step
-                    // sets its own Chinese line, so no text from the previous step stays in
-                    // LinesTextEng.
+                    // branch in the same call, so a route that starts at 0 opens here.
                     case    5:
                             LinesText = "翌朝。";
                             LinesTextEng = "第二天早上。      ";
