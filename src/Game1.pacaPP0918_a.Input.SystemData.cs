@@ -262,7 +262,12 @@ namespace paka_plus
                 mouseX = mouseX + currentStickX2;
                 // Y is subtracted because stick up is positive while screen Y grows downward.
                 mouseY = mouseY - currentStickY2;
-                Mouse.SetPosition(mouseX, mouseY);
+                // Only a stick or D-pad move warps the pointer; a warp on every poll would put it
+                // back on a stale position before a mouse move is read.
+                if ((currentStickX2 != 0) || (currentStickY2 != 0))
+                {
+                    Mouse.SetPosition(mouseX, mouseY);
+                }
 
 
                 // Buttons count only while the cursor is strictly inside the 800x600 area, so a
