@@ -502,9 +502,8 @@ namespace paka_plus
                         scenarioMain(2);
                         break;
                     case 30:
-                        // Only the Japanese text is set here, so LinesTextEng keeps the
-                        // translation from the step before.
                         LinesText = "やっぱりあれは紫なのか。";
+                        LinesTextEng = "果然那就是坑娘吗。            ";
 
                         scenarioMain(2);
                         break;

@@ -763,7 +763,7 @@ namespace paka_plus
                         scenarioMain(2); break;
                     case (1860): //「了解」
                         CharName = "和真"; CharNameEng = "傻兜    ";
-                        LinesText = "「了解」"; LinesTextEng = "我打开了坑葵的家传书。       ";
+                        LinesText = "「了解」"; LinesTextEng = "「明白」     ";
                         scenarioMain(2); break;
                     case (1870):
                         LinesText = "俺は、和泉葵さんの家伝書を開く。"; LinesTextEng = "我打开了坑葵的家传书。       "; CharPut1("none", CHAR_C, 50, 0, 0);
