@@ -310,9 +310,10 @@ namespace paka_plus {
                 if (assetVoice != null) {
                     try {
                         VoiceTalk = contentManager.Load<SoundEffect>("BGM/" + assetVoice);
-                    } catch (FormatException e) {
-                        // On a FormatException, a fallback sound is loaded and the game asks to
-                        // exit. Code below still runs in this frame and plays the fallback looped.
+                    } catch (Exception e) when (e is FormatException || e is ContentLoadException) {
+                        // On a missing or unreadable track, a fallback sound is loaded and the game
+                        // asks to exit. Code below still runs in this frame and plays the fallback
+                        // looped.
                         VoiceTalk = contentManager.Load<SoundEffect>("se_select");
                         this.Exit();
                     }

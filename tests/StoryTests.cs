@@ -1,3 +1,5 @@
+using System.Reflection;
+using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -266,6 +268,22 @@ public class StoryTests(GameFixture f)
             f.Until(() => f.Get<int>("currentRunLevel") == 3, 2000);
             Assert.True(f.Get<int>("scenarioOffset") >= 2416);
             f.Until(() => f.Get<int>("scnarioPartNum") == 5, 200);
+        });
+    }
+
+    [Fact]
+    public void A_missing_music_track_plays_the_fallback_and_ends_the_game_instead_of_crashing()
+    {
+        f.Do(() =>
+        {
+            f.EnterStory(0);
+            f.Set("BgmLoopFrist", true);
+            f.Call("BgmPlay", "ppbgm_missing");
+            f.Frames(1);
+            var platform = typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(f.Game)!;
+            var exiting = platform.GetType().GetField("_isExiting", BindingFlags.NonPublic | BindingFlags.Instance)!;
+            Assert.True((int)exiting.GetValue(platform)! > 0);
+            exiting.SetValue(platform, 0);
         });
     }
 }
