@@ -355,15 +355,14 @@ namespace paka_plus {
 
         //ｃｈａｒ描画（一番前)
         public void CharPut1(string assetChar, int CharX, int CharY, int EfectInNum = 0, int EfectOutNum = 0) {
-            SaveFile_CharAsset1 = assetChar;
-            SaveFile_CharX1 = CharX;
-            SaveFile_CharY1 = CharY;
-                       
-            // CharPut1 saves the name and position before the "Null" check. CharPut2 and CharPut3
-            // check first, so for them "Null" leaves the saved values alone.
+            // "Null" leaves the saved name and position alone, as in CharPut2 and CharPut3.
             if (assetChar == "Null") {
                 return;
             }
+
+            SaveFile_CharAsset1 = assetChar;
+            SaveFile_CharX1 = CharX;
+            SaveFile_CharY1 = CharY;
             // An empty name removes the character. "Null" keeps whatever is already on screen.
             if (assetChar != "") {
                 // The flag is set just before it is tested, so the texture is reloaded on every

@@ -44,6 +44,8 @@ public class SaveLoadTests(GameFixture f)
             f.Set("ScorePoint", 4);
             f.Frames(3);
             string line = f.Get<string>("LinesText"), name = f.Get<string>("CharName");
+            f.Call("CharPut1", "st_yuk_uni_tere", 280, 62, 0, 0);
+            f.Call("CharPut1", "Null", 0, 0, 0, 0); // a step that keeps the shown character
             SaveToFirstSlot();
             Assert.Equal(160, f.Get<int>("scenarioOffset"));
             Assert.True(File.Exists("SaveFile0") && File.Exists("SaveFile0.png"));
@@ -60,6 +62,8 @@ public class SaveLoadTests(GameFixture f)
             Assert.Equal(160, f.Get<int>("scenarioOffset"));
             Assert.Equal(4, f.Get<int>("ScorePoint"));
             Assert.Equal("pphai_01_a", f.Get<string>("SaveFile_Haikei"));
+            Assert.Equal("st_yuk_uni_tere", f.Get<string>("SaveFile_CharAsset1"));
+            Assert.Equal(280, f.Get<int>("Char1_x"));
             f.Frames(3);
             Assert.Equal(line, f.Get<string>("LinesText"));
         });
