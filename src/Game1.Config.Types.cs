@@ -483,8 +483,9 @@ namespace paka_plus
       }
 
       /// <summary>
-      /// Only fields change here. The current screen mode and the volume of any instance already
-      /// playing are left as they are. A value of 128 on the 0..250 sliders becomes volume 0.512.
+      /// Full screen goes back to a window; otherwise only fields change here. The volume of any
+      /// instance already playing is left as it is. A value of 128 on the 0..250 sliders becomes
+      /// volume 0.512.
       /// </summary>
       public void SetDefaultOption () {
         if(ConfigDispModeFlg == true){

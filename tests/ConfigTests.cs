@@ -1,3 +1,4 @@
+using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
@@ -82,6 +83,12 @@ public class ConfigTests(GameFixture f)
             Assert.Equal(128, f.Get<int>("ConfigSeVolume"));
             Assert.True(f.Get<bool>("ConfigVoiceFlg_other"));
             Assert.False(f.Get<bool>("ConfigDispModeFlg"));
+            var graphics = f.Get<GraphicsDeviceManager>("graphics");
+            f.Point(510, 72); // the full screen box
+            f.Press(Keys.Enter);
+            Assert.True(graphics.IsFullScreen);
+            f.Call("SetDefaultOption");
+            Assert.False(graphics.IsFullScreen);
         });
     }
 
