@@ -29,7 +29,7 @@ public sealed class GameFixture : IDisposable
             Game = new Game1();
             Game.IsFixedTimeStep = false;
             Game.RunOneFrame();
-            var platform = typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(Game)!;
+            var platform = Platform();
             platform.GetType().GetProperty("IsActive")!.SetValue(platform, true);
         });
     }
@@ -52,6 +52,15 @@ public sealed class GameFixture : IDisposable
     {
         Directory.SetCurrentDirectory(Directory.CreateTempSubdirectory("pacaplus-").FullName);
     }
+
+    /// <summary>MonoGame's count of exit requests; a test clears it so the shared game runs on.</summary>
+    public int Exiting
+    {
+        get => (int)ExitingField().GetValue(Platform())!;
+        set => ExitingField().SetValue(Platform(), value);
+    }
+    object Platform() => typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(Game)!;
+    FieldInfo ExitingField() => Platform().GetType().GetField("_isExiting", BindingFlags.NonPublic | BindingFlags.Instance)!;
 
     public T Get<T>(string name) => (T)FieldInfoOf(name).GetValue(Game)!;
     public object? Field(string name) => FieldInfoOf(name).GetValue(Game);

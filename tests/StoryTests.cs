@@ -1,5 +1,3 @@
-using System.Reflection;
-using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -280,10 +278,8 @@ public class StoryTests(GameFixture f)
             f.Set("BgmLoopFrist", true);
             f.Call("BgmPlay", "ppbgm_missing");
             f.Frames(1);
-            var platform = typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(f.Game)!;
-            var exiting = platform.GetType().GetField("_isExiting", BindingFlags.NonPublic | BindingFlags.Instance)!;
-            Assert.True((int)exiting.GetValue(platform)! > 0);
-            exiting.SetValue(platform, 0);
+            Assert.True(f.Exiting > 0);
+            f.Exiting = 0;
         });
     }
 }

@@ -1,5 +1,3 @@
-using System.Reflection;
-using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -70,10 +68,8 @@ public class TitleTests(GameFixture f)
             f.Press(Keys.Enter);
             f.Point(240, 380);
             f.Press(Keys.Enter);
-            var platform = typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(f.Game)!;
-            var exiting = platform.GetType().GetField("_isExiting", BindingFlags.NonPublic | BindingFlags.Instance)!;
-            f.Until(() => (int)exiting.GetValue(platform)! > 0, 300);
-            exiting.SetValue(platform, 0);
+            f.Until(() => f.Exiting > 0, 300);
+            f.Exiting = 0;
             // What MonoGame's run loop does as the game ends.
             f.Call("UnloadContent");
             Assert.True(File.Exists("SyatemSaveFile"));
